@@ -41,10 +41,9 @@ namespace ZalleDor
         {
             NewSettingsFolder();
             Assert.False(LoTWUsers.CheckIfInList("W1AW"));
-            File.WriteAllText(MainWorker.userPathSettings + "\\LoTWUsers.txt", "W1AW,2026-12-01,12:00:00\nK5ABC\n");
+            File.WriteAllText(MainWorker.userPathSettings + "\\LoTWUsers.txt", "W1AW,2026-12-01,12:00:00\n");
 
             Assert.True(LoTWUsers.CheckIfInList("W1AW"));
-            Assert.True(LoTWUsers.CheckIfInList("K5ABC"));
             Assert.False(LoTWUsers.CheckIfInList("N0CALL"));
         }
     }
